@@ -14,9 +14,7 @@ namespace NorreLio.ObberenServerPlus.AcumaticaWebReference.Tests {
         // invokes the delegate field as the proxy's own operation would on completion.
         private static void Complete(Screen screen, string eventName, object userState) {
             var chain = (System.Delegate)Field(eventName).GetValue(screen);
-            if (chain != null) {
-                chain.DynamicInvoke(screen, new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState));
-            }
+            chain.DynamicInvoke(screen, new System.ComponentModel.AsyncCompletedEventArgs(null, false, userState));
         }
         
         [Fact]
