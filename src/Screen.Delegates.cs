@@ -97,7 +97,4 @@ namespace NorreLio.ObberenServerPlus.AcumaticaWebReference {
     public delegate void SO303000ClearCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void SO303000GetProcessStatusCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void SO303000GetSchemaCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
-    
-    public partial class Filter {
-    }
 }

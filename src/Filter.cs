@@ -1,0 +1,6 @@
+namespace NorreLio.ObberenServerPlus.AcumaticaWebReference {
+    
+    
+    public partial class Filter {
+    }
+}
