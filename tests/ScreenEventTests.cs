@@ -20,7 +20,6 @@ namespace NorreLio.ObberenServerPlus.AcumaticaWebReference.Tests {
         [Fact]
         public void CompletionReachesEverySubscribedHandlerAndATwiceAddedHandlerTwice() {
             var screen = new Screen();
-            screen.Url = "http://127.0.0.1/Soap/Screen.asmx";
             var calls = new List<string>();
             AR303010ClearCompletedEventHandler first = (sender, e) => calls.Add("first " + (sender == screen) + " " + e.UserState);
             screen.AR303010ClearCompleted += first;
